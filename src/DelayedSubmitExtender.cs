@@ -1,0 +1,28 @@
+using System.Web.UI;
+using System.ComponentModel;
+using AjaxControlToolkit;
+using AjaxControlToolkit.Design;
+
+namespace DelayedSubmit
+{
+    /// <summary>
+    /// TimerScript is required so the browser behavior can schedule each delayed submission.
+    /// </summary>
+    [Designer(typeof(DelayedSubmitDesigner))]
+    [TargetControlType(typeof(Control))]
+    [ClientScriptResource("DelayedSubmit.DelayedSubmitBehavior", "DelayedSubmit.DelayedSubmitBehavior.js")]
+    [RequiredScript(typeof(TimerScript))]
+    public class DelayedSubmitExtender : ExtenderControlBase
+    {
+        /// <summary>
+        /// Sent to the client behavior as a string; nothing here parses or checks it.
+        /// </summary>
+        [ExtenderControlProperty]
+        [DefaultValue("200")]
+        public string Timeout
+        {
+            get { return GetPropertyValue("Timeout", ""); }
+            set { SetPropertyValue("Timeout", value); }
+        }
+    }
+}
