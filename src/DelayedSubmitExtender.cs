@@ -3,6 +3,8 @@ using System.ComponentModel;
 using AjaxControlToolkit;
 using AjaxControlToolkit.Design;
 
+[assembly: WebResource("DelayedSubmit.DelayedSubmitBehavior.js", "text/javascript")]
+
 namespace DelayedSubmit
 {
     /// <summary>
