@@ -8,7 +8,7 @@ using AjaxControlToolkit.Design;
 namespace DelayedSubmit
 {
     /// <summary>
-    /// TimerScript is required so the browser behavior can schedule each delayed submission.
+    /// The browser behavior schedules each delayed submission with the browser's own timer.
     /// </summary>
     [Designer(typeof(DelayedSubmitDesigner))]
     [TargetControlType(typeof(Control))]
