@@ -23,7 +23,7 @@ namespace DelayedSubmit
         [DefaultValue("200")]
         public string Timeout
         {
-            get { return GetPropertyValue("Timeout", ""); }
+            get { return GetPropertyValue("Timeout", "200"); }
             set { SetPropertyValue("Timeout", value); }
         }
     }
